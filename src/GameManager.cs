@@ -51,9 +51,8 @@ public class GameManager : MonoBehaviour
             // Each frame covers 10% of the remaining gap, so the camera eases in without ever
             // quite arriving, and moves faster at higher frame rates.
             cameraView.localPosition = Vector3.Lerp(cameraView.localPosition, CurrentPose.transform.localPosition, 0.1f);
-            // Euler angles are lerped as plain numbers, so a 350° to 10° move turns 340° the long
-            // way instead of 20°.
-            cameraView.localEulerAngles = Vector3.Lerp(cameraView.localEulerAngles, CurrentPose.transform.localEulerAngles, 0.1f);
+            Vector3 from = cameraView.localEulerAngles, to = CurrentPose.transform.localEulerAngles;
+            cameraView.localEulerAngles = new Vector3(Mathf.LerpAngle(from.x, to.x, 0.1f), Mathf.LerpAngle(from.y, to.y, 0.1f), Mathf.LerpAngle(from.z, to.z, 0.1f));
         }
     }
 

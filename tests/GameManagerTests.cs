@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 using Xunit;
 
 public class GameManagerTests
@@ -25,5 +24,6 @@ public class GameManagerTests
         manager.ChangePose(0);
         manager.SendMessage("Update");
         Assert.Equal(0.1f, manager.cameraView.localPosition.y, 4);
+        Assert.Equal(-1f, manager.cameraView.localEulerAngles.y, 4);
     }
 }
